@@ -901,7 +901,7 @@ namespace Pulse_X_v_1_0
         private void tsb_UEn_Click(object sender, EventArgs e)
         {
             Chart.Series["Ser_U"].Enabled = tsb_UEn.Checked;
-            if(!tsb_IEn.Checked && gVars.gDeviceType == "Пульс-НT")
+            if(!tsb_IEn.Checked && gVars.gDeviceType == "Пульс-НТ")
             {
                 tsb_IEn.Checked = true;
                 Chart.Series["Ser_I"].Enabled = true;
