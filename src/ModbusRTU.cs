@@ -108,9 +108,7 @@ namespace Pulse_X_v_1_0
                 mbStatusRTU = "Port is not open";
                 return null;
             }
-            ushort crc = CRC16(request, request.Length - 2);
-            request[request.Length - 2] = (byte)crc;
-            request[request.Length - 1] = (byte)(crc >> 8);
+            PutCRC16(request);
 
             byte[] reply = new byte[replyLength];
             try
@@ -137,7 +135,7 @@ namespace Pulse_X_v_1_0
                 return null;
             }
 
-            crc = CRC16(reply, replyLength - 2);
+            ushort crc = CRC16(reply, replyLength - 2);
             if (reply[replyLength - 2] != (byte)crc || reply[replyLength - 1] != (byte)(crc >> 8))
             {
                 mbStatusRTU = "CRC error";
@@ -175,6 +173,16 @@ namespace Pulse_X_v_1_0
             {
             }
             return got;
+        }
+
+        /// <summary>
+        /// CRC кадра в два последних байта
+        /// </summary>
+        public static void PutCRC16(byte[] frame)
+        {
+            ushort crc = CRC16(frame, frame.Length - 2);
+            frame[frame.Length - 2] = (byte)crc;
+            frame[frame.Length - 1] = (byte)(crc >> 8);
         }
 
         /// <summary>

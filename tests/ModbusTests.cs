@@ -71,9 +71,8 @@ namespace Pulse_X_v_1_0.Tests
                     byte[] request = new byte[8];
                     for (int got = 0; got < 8; ) got += device.Read(request, got, 8 - got);
                     byte[] reply = { 1, 6, 1, 77, 0, 1, 0, 0 };
-                    ushort crc = ModbusRTU.CRC16(reply, 6);
-                    reply[6] = (byte)(crc ^ 0xFF);
-                    reply[7] = (byte)(crc >> 8);
+                    ModbusRTU.PutCRC16(reply);
+                    reply[6] ^= 0xFF;
                     device.Write(reply, 0, 8);
                 });
                 answer.Start();

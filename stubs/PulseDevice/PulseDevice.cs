@@ -152,9 +152,7 @@ namespace PulseDevice
         /// </summary>
         private static byte[] Seal(byte[] reply)
         {
-            ushort crc = ModbusRTU.CRC16(reply, reply.Length - 2);
-            reply[reply.Length - 2] = (byte)crc;
-            reply[reply.Length - 1] = (byte)(crc >> 8);
+            ModbusRTU.PutCRC16(reply);
             return reply;
         }
 
