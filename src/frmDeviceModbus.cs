@@ -1087,9 +1087,9 @@ namespace Pulse_X_v_1_0
             }
             finally
             {
-                // Unlike the slope buttons, this one does not require polling first, yet it always
-                // leaves the timer enabled afterward.
-                tmr_Polling.Enabled = true;
+                // Unlike the slope buttons, this one does not require polling first; the timer
+                // goes back to the state of the polling button.
+                tmr_Polling.Enabled = tsb_Polling.Checked;
                 btn_CalOffsetValue_U.Enabled = true;
             }
         }
@@ -1221,7 +1221,7 @@ namespace Pulse_X_v_1_0
             finally
             {
                 btn_CalOffsetValue_I.Enabled = true;
-                tmr_Polling.Enabled = true;
+                tmr_Polling.Enabled = tsb_Polling.Checked;
             }
         }
         
@@ -1409,8 +1409,8 @@ namespace Pulse_X_v_1_0
             }
             finally
             {
-                // The timer is enabled here even if polling was off before the call.
-                tmr_Polling.Enabled = true;
+                // The timer is enabled again only if polling was on before the call.
+                tmr_Polling.Enabled = tsb_Polling.Checked;
             }
         }
 

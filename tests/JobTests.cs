@@ -257,6 +257,14 @@ namespace Pulse_X_v_1_0.Tests
                 rig.Click("btn_" + fields[k] + "_" + ch);
                 Assert.Equal(1.5f + k, rig.Device.GetFloat((ushort)(offsetAddr + 2 * k)));
             }
+
+            // With polling off, the offset command and a manual write leave the timer off
+            rig.StopPolling();
+            Timer timer = rig.Get<Timer>("tmr_Polling");
+            rig.Click("btn_CalOffsetValue_" + ch);
+            Assert.False(timer.Enabled);
+            rig.Click("btn_CalOffset_" + ch);
+            Assert.False(timer.Enabled);
         }
 
         [Fact]
