@@ -324,7 +324,7 @@ namespace Pulse_X_v_1_0
             try
             {
                 // ========  Считать регистры хранения Modbus RTU =========
-                if (!mb_rtu.ReadHoldingRegisters((byte)gAddrMB, HOLDING_OFFSET, HOLDING_QTY_RD, ref holdings))
+                if (!mb_rtu.ReadHoldingRegisters(gAddrMB, HOLDING_OFFSET, HOLDING_QTY_RD, ref holdings))
                 {
                     StatusView(false);
                     return;
@@ -334,10 +334,10 @@ namespace Pulse_X_v_1_0
 
                 // === Регистры хранения ===
                 nud_MBAddr.Value = Convert.ToDecimal(holdings[b]); b++;                                           // Адрес устройства  
-                cbbx_COMBaudRate.SelectedIndex = (int)holdings[b]; b++;                                     // Скорость  порта
-                cbbx_COMFormat.SelectedIndex = (int)holdings[b]; b++;                                     // Формат  порта
+                cbbx_COMBaudRate.SelectedIndex = holdings[b]; b++;                                     // Скорость  порта
+                cbbx_COMFormat.SelectedIndex = holdings[b]; b++;                                     // Формат  порта
 
-                cbbx_VoltageRange.SelectedIndex = (int)holdings[b]; b++;
+                cbbx_VoltageRange.SelectedIndex = holdings[b]; b++;
                 nud_CS_Nominal.Value = Convert.ToDecimal(holdings[b]); b++;
                 // Index 5 (address 305) is read but not shown; skipping it keeps the float block
                 // aligned at index 6.
@@ -440,7 +440,7 @@ namespace Pulse_X_v_1_0
                 holdings[b] = Convert.ToUInt16(nud_TimePulseMeas.Value); b++;                                     // Уставка_14
                 
                 // ========  Записать регистры хранения Modbus RTU =========
-                if (!mb_rtu.WriteMultipleRegisters((byte)gAddrMB, HOLDING_OFFSET, HOLDING_QTY_WR, holdings))
+                if (!mb_rtu.WriteMultipleRegisters(gAddrMB, HOLDING_OFFSET, HOLDING_QTY_WR, holdings))
                 {
                     StatusView(false);
                     return;
@@ -474,7 +474,7 @@ namespace Pulse_X_v_1_0
             try
             {
                 // ========  Записать настройки по умолчанию =========
-                if (!mb_rtu.WriteSingleRegister((byte)gAddrMB, 334, 0x0001))
+                if (!mb_rtu.WriteSingleRegister(gAddrMB, 334, 0x0001))
                 {
                     StatusView(false); return;
                 }
@@ -613,7 +613,7 @@ namespace Pulse_X_v_1_0
                 case Rd_INPUT_REGs:
                     {
                         // Считать входные регистры модуля сигнализации
-                        if (!mb_rtu.ReadInputRegisters((byte)gAddrMB, INPUT_OFFSET, INPUT_QTY, ref IRegs))
+                        if (!mb_rtu.ReadInputRegisters(gAddrMB, INPUT_OFFSET, INPUT_QTY, ref IRegs))
                         // ==================================================
                         {
                             StatusView(false);
@@ -702,7 +702,7 @@ namespace Pulse_X_v_1_0
             try
             {
                 // ========  Сброс аварийного состояния =========
-                if (!mb_rtu.WriteSingleRegister((byte)gAddrMB, 333, 0x0001))
+                if (!mb_rtu.WriteSingleRegister(gAddrMB, 333, 0x0001))
                 {
                     StatusView(false); return;
                 }
@@ -1076,7 +1076,7 @@ namespace Pulse_X_v_1_0
                 Thread.Sleep(1000);
                 
                 // Команда записи регистра хранения 
-                if (!mb_rtu.WriteSingleRegister((byte)gAddrMB, 0x14F, 0x0001))
+                if (!mb_rtu.WriteSingleRegister(gAddrMB, 0x14F, 0x0001))
                 { StatusView(false); return; }
 
                 StatusView(true);				// Проверка статуса порта и вывод статуса
@@ -1134,7 +1134,7 @@ namespace Pulse_X_v_1_0
                 mConv.FloatToMBRegs_Ref(ActualU / PointU, ref holdings[b], ref holdings[b + 1]); b = (byte)(b + 2);
               
                 // 0x152 is address 338, the voltage slope pair (index 38 in GetHolding).
-                if (!mb_rtu.WriteMultipleRegisters((byte)gAddrMB, 0x152, 0x0002, holdings))
+                if (!mb_rtu.WriteMultipleRegisters(gAddrMB, 0x152, 0x0002, holdings))
                 { StatusView(false); return; }
                 
                 StatusView(true);	
@@ -1182,7 +1182,7 @@ namespace Pulse_X_v_1_0
                 mConv.FloatToMBRegs_Ref(ActualU / PointU, ref holdings[b], ref holdings[b + 1]); b = (byte)(b + 2);
 
                 // 0x154 is address 340, the voltage ripple coefficient pair.
-                if (!mb_rtu.WriteMultipleRegisters((byte)gAddrMB, 0x154, 0x0002, holdings))
+                if (!mb_rtu.WriteMultipleRegisters(gAddrMB, 0x154, 0x0002, holdings))
                 { StatusView(false); return; }
                 
                 StatusView(true);                  
@@ -1212,7 +1212,7 @@ namespace Pulse_X_v_1_0
                 }
 
                 // Команда записи регистра хранения 
-                if (!mb_rtu.WriteSingleRegister((byte)gAddrMB, 0x14F, 0x0004))
+                if (!mb_rtu.WriteSingleRegister(gAddrMB, 0x14F, 0x0004))
                 { StatusView(false); return; }
                 StatusView(true);
                 Thread.Sleep(50);
@@ -1255,7 +1255,7 @@ namespace Pulse_X_v_1_0
                 mConv.FloatToMBRegs_Ref(ActualU / PointU, ref holdings[b], ref holdings[b + 1]); b = (byte)(b + 2);
 
                 // 0x158 is address 344, the current slope pair.
-                if (!mb_rtu.WriteMultipleRegisters((byte)gAddrMB, 0x158, 0x0002, holdings))
+                if (!mb_rtu.WriteMultipleRegisters(gAddrMB, 0x158, 0x0002, holdings))
                 { StatusView(false); return; }
                 StatusView(true);	
                 Thread.Sleep(50);
@@ -1298,7 +1298,7 @@ namespace Pulse_X_v_1_0
                 mConv.FloatToMBRegs_Ref(ActualU / PointU, ref _holdings[b], ref _holdings[b + 1]); b = (byte)(b + 2);
 
                 // 0x15A is address 346, the current ripple coefficient pair.
-                if (!mb_rtu.WriteMultipleRegisters((byte)gAddrMB, 0x15A, 0x0002, _holdings))
+                if (!mb_rtu.WriteMultipleRegisters(gAddrMB, 0x15A, 0x0002, _holdings))
                 { StatusView(false); return; }
                 
                 StatusView(true);	
@@ -1398,7 +1398,7 @@ namespace Pulse_X_v_1_0
                 Thread.Sleep(1000);
 
                 // ========  Записать настройки Modbus RTU =========
-                if (!mb_rtu.WriteMultipleRegisters((byte)gAddrMB, addr, 0x0002, _holdings))
+                if (!mb_rtu.WriteMultipleRegisters(gAddrMB, addr, 0x0002, _holdings))
                 {
                     StatusView(false); return;
                 }
