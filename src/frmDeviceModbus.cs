@@ -1038,11 +1038,9 @@ namespace Pulse_X_v_1_0
         {
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
 
-            string fileName = "";
-
             // The current date and time names the file. Colons are replaced because file names
             // cannot contain them.
-            fileName = "РКНП-2 (" + Convert.ToString(DateTime.Now);
+            string fileName = "РКНП-2 (" + Convert.ToString(DateTime.Now);
             fileName = fileName.Replace(':', '-');
             fileName += ")";
             try
@@ -1107,7 +1105,6 @@ namespace Pulse_X_v_1_0
             try
             {
                 ushort[] holdings = new ushort[2]; // Массив хранения
-                byte b = 0;
 
                 // Polling is stopped and the code waits so that no poll request shares the serial
                 // line with the calibration write.
@@ -1131,7 +1128,7 @@ namespace Pulse_X_v_1_0
                 // current K 1.000 gives 220 / 215 ≈ 1.0233.
                 PointU = PointU / CalK;
 
-                mConv.FloatToMBRegs_Ref(ActualU / PointU, ref holdings[b], ref holdings[b + 1]); b = (byte)(b + 2);
+                mConv.FloatToMBRegs_Ref(ActualU / PointU, ref holdings[0], ref holdings[1]);
               
                 // 0x152 is address 338, the voltage slope pair (index 38 in GetHolding).
                 if (!mb_rtu.WriteMultipleRegisters(gAddrMB, 0x152, 0x0002, holdings))
@@ -1161,7 +1158,6 @@ namespace Pulse_X_v_1_0
             try
             {
                 ushort[] holdings = new ushort[2]; // Массив хранения
-                byte b = 0;
 
                 tmr_Polling.Enabled = false;
                 Thread.Sleep(1000);
@@ -1179,7 +1175,7 @@ namespace Pulse_X_v_1_0
                 // 1.0204.
                 PointU = PointU / CalK;
 
-                mConv.FloatToMBRegs_Ref(ActualU / PointU, ref holdings[b], ref holdings[b + 1]); b = (byte)(b + 2);
+                mConv.FloatToMBRegs_Ref(ActualU / PointU, ref holdings[0], ref holdings[1]);
 
                 // 0x154 is address 340, the voltage ripple coefficient pair.
                 if (!mb_rtu.WriteMultipleRegisters(gAddrMB, 0x154, 0x0002, holdings))
@@ -1236,7 +1232,6 @@ namespace Pulse_X_v_1_0
             try
             {
                 ushort[] holdings = new ushort[2]; // Массив хранения
-                byte b = 0;
 
                 tmr_Polling.Enabled = false;
                 Thread.Sleep(1000);
@@ -1252,7 +1247,7 @@ namespace Pulse_X_v_1_0
                 // Example: reference 100 A, shown 98.000, K 1.000 gives new K ≈ 1.0204.
                 PointU = PointU / CalK;
 
-                mConv.FloatToMBRegs_Ref(ActualU / PointU, ref holdings[b], ref holdings[b + 1]); b = (byte)(b + 2);
+                mConv.FloatToMBRegs_Ref(ActualU / PointU, ref holdings[0], ref holdings[1]);
 
                 // 0x158 is address 344, the current slope pair.
                 if (!mb_rtu.WriteMultipleRegisters(gAddrMB, 0x158, 0x0002, holdings))
@@ -1279,7 +1274,6 @@ namespace Pulse_X_v_1_0
             try
             {
                 ushort[] _holdings = new ushort[2]; // Массив хранения
-                byte b = 0;
 
                 tmr_Polling.Enabled = false;
                 Thread.Sleep(1000);
@@ -1295,7 +1289,7 @@ namespace Pulse_X_v_1_0
                 // Example: set 5 A, shown 5.100, K 1.000 gives new K ≈ 0.9804.
                 PointU = PointU / CalK;
 
-                mConv.FloatToMBRegs_Ref(ActualU / PointU, ref _holdings[b], ref _holdings[b + 1]); b = (byte)(b + 2);
+                mConv.FloatToMBRegs_Ref(ActualU / PointU, ref _holdings[0], ref _holdings[1]);
 
                 // 0x15A is address 346, the current ripple coefficient pair.
                 if (!mb_rtu.WriteMultipleRegisters(gAddrMB, 0x15A, 0x0002, _holdings))
