@@ -1241,13 +1241,13 @@ namespace Pulse_X_v_1_0
                     Thread.Sleep(1000);
                 }
 
-                float ActualU = Convert.ToSingle(nud_IRef.Value);
-                float PointU = Convert.ToSingle(lbl_ActualValue_I.Text);
+                float ActualI = Convert.ToSingle(nud_IRef.Value);
+                float PointI = Convert.ToSingle(lbl_ActualValue_I.Text);
                 float CalK = Convert.ToSingle(nud_CalSlopeValue_I.Value);
                 // Example: reference 100 A, shown 98.000, K 1.000 gives new K ≈ 1.0204.
-                PointU = PointU / CalK;
+                PointI = PointI / CalK;
 
-                mConv.FloatToMBRegs_Ref(ActualU / PointU, ref holdings[0], ref holdings[1]);
+                mConv.FloatToMBRegs_Ref(ActualI / PointI, ref holdings[0], ref holdings[1]);
 
                 // 0x158 is address 344, the current slope pair.
                 if (!mb_rtu.WriteMultipleRegisters(gAddrMB, 0x158, 0x0002, holdings))
@@ -1273,7 +1273,7 @@ namespace Pulse_X_v_1_0
             btn_CalPulseValue_I.Enabled = false;
             try
             {
-                ushort[] _holdings = new ushort[2]; // Массив хранения
+                ushort[] holdings = new ushort[2]; // Массив хранения
 
                 tmr_Polling.Enabled = false;
                 Thread.Sleep(1000);
@@ -1283,16 +1283,16 @@ namespace Pulse_X_v_1_0
                     Thread.Sleep(1000);
                 }
 
-                float ActualU = Convert.ToSingle(nud_IPulse.Value);
-                float PointU = Convert.ToSingle(lbl_PulseValue_I.Text);
+                float ActualI = Convert.ToSingle(nud_IPulse.Value);
+                float PointI = Convert.ToSingle(lbl_PulseValue_I.Text);
                 float CalK = Convert.ToSingle(nud_CalPulse_I.Value);
                 // Example: set 5 A, shown 5.100, K 1.000 gives new K ≈ 0.9804.
-                PointU = PointU / CalK;
+                PointI = PointI / CalK;
 
-                mConv.FloatToMBRegs_Ref(ActualU / PointU, ref _holdings[0], ref _holdings[1]);
+                mConv.FloatToMBRegs_Ref(ActualI / PointI, ref holdings[0], ref holdings[1]);
 
                 // 0x15A is address 346, the current ripple coefficient pair.
-                if (!mb_rtu.WriteMultipleRegisters(gAddrMB, 0x15A, 0x0002, _holdings))
+                if (!mb_rtu.WriteMultipleRegisters(gAddrMB, 0x15A, 0x0002, holdings))
                 { StatusView(false); return; }
                 
                 StatusView(true);	
@@ -1384,7 +1384,7 @@ namespace Pulse_X_v_1_0
         {
             try
             {
-                ushort[] _holdings = mConv.FloatToMBRegs(fval);
+                ushort[] holdings = mConv.FloatToMBRegs(fval);
                 
                 tmr_Polling.Enabled = false;
                 tmr_Polling.Stop();
@@ -1392,7 +1392,7 @@ namespace Pulse_X_v_1_0
                 Thread.Sleep(1000);
 
                 // ========  Записать настройки Modbus RTU =========
-                if (!mb_rtu.WriteMultipleRegisters(gAddrMB, addr, 0x0002, _holdings))
+                if (!mb_rtu.WriteMultipleRegisters(gAddrMB, addr, 0x0002, holdings))
                 {
                     StatusView(false); return;
                 }
