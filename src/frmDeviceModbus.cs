@@ -483,7 +483,7 @@ namespace Pulse_X_v_1_0
                 // Настроено успешное взаимодействие по Modbus RTU
                 StatusView(true);				// Проверка статуса порта и вывод статуса
 
-                gAddrMB = 1;					// Адрес устройства Modbus RTU
+                gAddrMB = SLAVE_ID;			// Адрес устройства Modbus RTU
                 // --- Датчик ---
                 gVars.gFormatCOM = 0;			// ==================> Формат данных: 0 - N-8-1, 1 - N-8-2, 2 - E-8-1, 3 - O-8-1
                 // Reopens the port with the new format. The baud rate in gVars is left as it was.
@@ -657,7 +657,7 @@ namespace Pulse_X_v_1_0
 
             lbl_ActualValue_U.Text = val_U.ToString(strPoint);      // Актуальное значение 
             lbl_PulseValue_U.Text = mConv.MBRegsToFloat(IRegs[2], IRegs[3]).ToString(strPoint);     // Пульсации
-            lbl_PulsePercent_U.Text = mConv.MBRegsToFloat(IRegs[4], IRegs[5]).ToString("F3");     // 
+            lbl_PulsePercent_U.Text = mConv.MBRegsToFloat(IRegs[4], IRegs[5]).ToString(strPoint);     // 
 
             float val_I = mConv.MBRegsToFloat(IRegs[6], IRegs[7]);
             lbl_ActualValue_I.Text = val_I.ToString(strPoint);      // Актуальное значение 
