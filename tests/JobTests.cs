@@ -8,7 +8,7 @@ using Xunit;
 namespace Pulse_X_v_1_0.Tests
 {
     /// <summary>
-    /// One test a job (shared/jobs.md), through the window against the device stand-in
+    /// One test a job of the window, through the window against the device stand-in
     /// </summary>
     public class JobTests
     {
